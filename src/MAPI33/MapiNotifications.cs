@@ -26,7 +26,7 @@ namespace MAPI33
         {
             public ENTRYID EntryID;
 
-            public MAPI.TYPE ObjType;
+            public PR_OBJECT_TYPE ObjType;
 
             public ENTRYID ParentID;
 

@@ -6,6 +6,28 @@ using System.Runtime.CompilerServices;
 
 namespace __MAPI33__INTERNALS__
 {
+    #region Structs
+
+    /// <summary>
+    /// Native structures and objects that the callbacks below receive by pointer. Managed code
+    /// only passes the pointers on, so none of them declares fields.
+    /// </summary>
+    internal struct _NOTIFICATION { }
+
+    internal struct _SPropValue { }
+
+    internal struct _SBinaryArray { }
+
+    internal struct _ReadState { }
+
+    internal struct _MAPIERROR { }
+
+    internal struct IStream { }
+
+    internal struct IMessage { }
+
+    #endregion
+
     #region Delegates
 
     /// <summary>
