@@ -1,8 +1,4 @@
 using System;
-using System.Security.Permissions;
-using System.Net.NetworkInformation;
-using System.Runtime.ConstrainedExecution;
-using System.Runtime.CompilerServices;
 
 namespace __MAPI33__INTERNALS__
 {
